@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+<html><body><h1><%: CeaseFireLibrary.SessionManager.ProjectName %></h1></body></html>
